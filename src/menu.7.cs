@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 
 
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
-[Serializable]
 public partial class menu : uScriptLogic
 {
    private void Relay_In_5()

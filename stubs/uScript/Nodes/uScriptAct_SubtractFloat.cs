@@ -1,0 +1,11 @@
+// Stand-in for the uScript node uScriptAct_SubtractFloat: written from how the graphs call it.
+public class uScriptAct_SubtractFloat : uScriptLogic
+{
+   public bool Out { get { return true; } }
+
+   public void In(float A, float B, out float FloatResult, out int IntResult)
+   {
+      FloatResult = A - B;
+      IntResult = (int)FloatResult;
+   }
+}

@@ -183,6 +183,7 @@ public partial class gui_one : uScriptLogic
          // Node 389 runs after the draw succeeds, and it runs whether or not the button was
          // clicked.
          Relay_In_389();
+         Relay_In_308();
       }
    }
 

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
 public partial class planet_rotate : uScriptLogic
 {
     /// <summary>
@@ -57,14 +54,14 @@ public partial class planet_rotate : uScriptLogic
          float local_472_System_Single = -0.001f;
 
          /// <summary>
-         /// Starts at -1 before anything sets it. The SetFloat nodes in this graph only move these
-         /// safety flags to 1 or -1, so treat the value as a two-state sign, not as a quantity.
+         /// Starts at -1 before anything sets it. The SetFloat nodes in this graph move these
+         /// safety flags to -1, 0 or 1, so treat the value as a sign, not as a quantity.
          /// </summary>
          float local_atmo_safe_System_Single = -1f;
 
          /// <summary>
-         /// Same -1 / 1 convention as local_atmo_safe. The value sits beside the "temp_safe"
-         /// preference key, so other readers of that key should expect the same two values.
+         /// Same -1 / 0 / 1 convention as local_atmo_safe. The value sits beside the "temp_safe"
+         /// preference key, so other readers of that key should expect the same three values.
          /// </summary>
          float local_temp_safe_System_Single = -1f;
 
@@ -1334,7 +1331,7 @@ public partial class planet_rotate : uScriptLogic
         uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_478 = new uScriptAct_GetPreferenceKeyFloat( );
         /// <summary>
         /// Reads "temp_safe", the key that the three temp_safe writers above store to. It expects
-        /// the same -1 / 1 values.
+        /// the same -1 / 0 / 1 values.
         /// </summary>
         System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_478 = "temp_safe";
         bool logic_uScriptAct_GetPreferenceKeyFloat_Out_478 = true;

@@ -782,8 +782,7 @@ public partial class planet_rotate : uScriptLogic
    }
 
    /// <summary>
-   /// Magma is assigned a second time here, to local_79, a different object from the one in
-   /// Relay_In_69.
+   /// Applies veg to local_79 and then continues the start chain.
    /// </summary>
    private void Relay_In_77()
    {
@@ -800,7 +799,7 @@ public partial class planet_rotate : uScriptLogic
          }
          logic_uScriptAct_AssignMaterialColor_Target_77 = test.ToArray();
       }
-      logic_uScriptAct_AssignMaterialColor_MatColor_77 = magma;
+      logic_uScriptAct_AssignMaterialColor_MatColor_77 = veg;
       logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_77.In(logic_uScriptAct_AssignMaterialColor_Target_77, logic_uScriptAct_AssignMaterialColor_MatColor_77, logic_uScriptAct_AssignMaterialColor_MatChannel_77);
       if (logic_uScriptAct_AssignMaterialColor_uScriptAct_AssignMaterialColor_77.Out == true)
       {

@@ -100,8 +100,7 @@ public partial class planet_rotate : uScriptLogic
    private float local_276_System_Single = (float) 0.01;
    private float local_277_System_Single = (float) 0;
    /// <summary>
-   /// 600 matches the integer threshold in logic_uScriptCon_CompareInt_B_182. If you change one,
-   /// check the other so the two counts stay aligned.
+   /// Overwritten with the stored water_max by Relay_In_261 before Relay_In_252 compares it.
    /// </summary>
    private float local_278_System_Single = (float) 600;
    /// <summary>
@@ -250,8 +249,8 @@ public partial class planet_rotate : uScriptLogic
    private float local_time_System_Single = (float) 0;
    private float local_time_veg_System_Single = (float) 60;
    /// <summary>
-   /// Stored as an int gate rather than a bool, so more than two states can be held. It starts at
-   /// 0.
+   /// Only ever 0 (set at start by Relay_In_185) or 1 (set by Relay_In_181 while life grows). It
+   /// starts at 0.
    /// </summary>
    private int local_water_max_gate_System_Int32 = (int) 0;
    private float logic_uScriptCon_CompareFloat_A_2 = (float) 0;
@@ -445,10 +444,10 @@ public partial class planet_rotate : uScriptLogic
    private int logic_uScriptAct_SetInt_Target_181 = (int) 0;
    private int logic_uScriptCon_CompareInt_A_182 = (int) 0;
    /// <summary>
-   /// Compared as an int against 600. Because the comparison is on integers, fractional progress is
-   /// dropped, so 599.9 truncated counts as 599.
+   /// 1 is the water gate's value once life has grown, so when atmo_safe then fails (Relay_In_154)
+   /// Relay_In_174 resets water_max to inital_water.
    /// </summary>
-   private int logic_uScriptCon_CompareInt_B_182 = (int) 600;
+   private int logic_uScriptCon_CompareInt_B_182 = (int) 1;
    private int logic_uScriptAct_SetInt_Value_185 = (int) 0;
    private int logic_uScriptAct_SetInt_Target_185 = (int) 0;
    private float logic_uScriptCon_CompareFloat_A_186 = (float) 0;
@@ -684,10 +683,10 @@ public partial class planet_rotate : uScriptLogic
    private float logic_uScriptAct_SetFloat_Target_402 = (float) 0;
    private float logic_uScriptCon_CompareFloat_A_403 = (float) 0;
    /// <summary>
-   /// Threshold 2 matches local_41 (2). The compared value and the constant are expected to use the
-   /// same scale.
+   /// Threshold 0 is the moderate value of temp_safe (-1, 0 or 1): above it the hot gas branch runs,
+   /// equal to it the moderate gas2 branch, below it the cold gas3 branch.
    /// </summary>
-   private float logic_uScriptCon_CompareFloat_B_403 = (float) 2;
+   private float logic_uScriptCon_CompareFloat_B_403 = (float) 0;
    private float logic_uScriptAct_SetColorAlpha_Alpha_405 = (float) 0;
    private bool logic_uScriptAct_SetColorAlpha_Use8bitRange_405 = (bool) false;
    private Color logic_uScriptAct_SetColorAlpha_TargetColor_405 = new Color(1.0f, 0.5117643f, 0.0f, 1.0f);

@@ -37,6 +37,7 @@ public class ElementPanelTests
    [Fact]
    public void WaterMaxMovesOnlyWhileTemperatureAndAtmosphereAreSafe()
    {
+      master.GetComponent<planet_rotate_Component>().enabled = false;
       PlayerPrefs.SetFloat("temp_safe", 0); PlayerPrefs.SetFloat("atmo_safe", 0);
       Game.Click("hydrogen");
       Game.Click("oxygen");

@@ -99,7 +99,7 @@ public class moons : uScriptLogic
    private GameObject local_109_UnityEngine_GameObject = null;
    private GameObject local_109_UnityEngine_GameObject_previous = null;
 
-   // This finds the GameObject named as the string value ("siliconbutton").
+   // This finds the GameObject named as the string value ("gasbutton").
    private GameObject local_110_UnityEngine_GameObject = null;
    private GameObject local_110_UnityEngine_GameObject_previous = null;
 
@@ -203,7 +203,7 @@ public class moons : uScriptLogic
 
    // This node gets a numeric preference (value) from Unity's Preferences API.
    private uScriptAct_GetPreferenceKeyFloat logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_1 = new uScriptAct_GetPreferenceKeyFloat( );
-   private System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_1 = "";
+   private System.String logic_uScriptAct_GetPreferenceKeyFloat_KeyName_1 = "moons";
    private System.Single logic_uScriptAct_GetPreferenceKeyFloat_DefaultValue_1 = (float) 0;
    private System.Single logic_uScriptAct_GetPreferenceKeyFloat_Value_1;
    private System.Boolean logic_uScriptAct_GetPreferenceKeyFloat_Out_1 = true;
@@ -223,8 +223,7 @@ public class moons : uScriptLogic
    private System.Single logic_uScriptCon_CompareFloat_A_3;
    /// <summary>
    /// First threshold of the moon count chain. A stored value of at least 1 shows Moon2 and
-   /// anything below 1 hides it. Only a value strictly above 1 carries on to the Moon4 test, so a
-   /// value of exactly 1 changes nothing beyond Moon2.
+   /// anything below 1 hides it.
    /// </summary>
    private System.Single logic_uScriptCon_CompareFloat_B_3 = (float) 1;
    private System.Boolean logic_uScriptCon_CompareFloat_EqualTo_3 = true;
@@ -887,8 +886,7 @@ public class moons : uScriptLogic
    }
 
    /// <summary>
-   /// Volume setter for siliconbutton through local_108. The same object can also receive
-   /// volume_106 through local_110, with the same value.
+   /// Volume setter for siliconbutton through local_108.
    /// </summary>
    private void property_volume_Detox_ScriptEditor_Parameter_volume_97_Set_Refresh()
    {
@@ -1041,7 +1039,7 @@ public class moons : uScriptLogic
       if (this.local_16_UnityEngine_GameObject_previous != this.local_16_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_16_UnityEngine_GameObject_previous = this.local_16_UnityEngine_GameObject;
       }
-      // planet is looked up again for each orbit node's own target field. Moon2 uses local_16,
+      // planet is looked up again for each orbit node's own orbiter field. Moon2 uses local_16,
       // Moon4 local_20, Moon1 local_27 and Moon3 local_28.
       if (null == this.local_20_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_20_UnityEngine_GameObject = GameObject.Find("planet");
@@ -1123,10 +1121,8 @@ public class moons : uScriptLogic
       if (this.local_109_UnityEngine_GameObject_previous != this.local_109_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_109_UnityEngine_GameObject_previous = this.local_109_UnityEngine_GameObject;
       }
-      // Looks up the same name as local_108. Relay_In_100 writes the same value through both
-      // fields, so whichever object they hold ends the pass with that value.
       if (null == this.local_110_UnityEngine_GameObject || false == m_RegisteredForEvents) {
-         this.local_110_UnityEngine_GameObject = GameObject.Find("siliconbutton");
+         this.local_110_UnityEngine_GameObject = GameObject.Find("gasbutton");
       }
       if (this.local_110_UnityEngine_GameObject_previous != this.local_110_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_110_UnityEngine_GameObject_previous = this.local_110_UnityEngine_GameObject;
@@ -1422,6 +1418,10 @@ public class moons : uScriptLogic
       this.SyncUnityHooks();
 
       m_RegisteredForEvents = true;
+      Relay_StartOrbit_18();
+      Relay_StartOrbit_19();
+      Relay_StartOrbit_25();
+      Relay_StartOrbit_26();
    }
 
    /// <summary>
@@ -1687,11 +1687,8 @@ public class moons : uScriptLogic
    /// <summary>
    /// Start of the moon count chain. The moons are tested in the order Moon2 (threshold 1), Moon4
    /// (2), Moon1 (3) and Moon3 (4). Each step shows its moon when the value is at or above its
-   /// threshold and hides it when below. The chain only moves on to the next step when the value is
-   /// strictly above the threshold. So only the first moon past the value is hidden, and the moons
-   /// after it keep whatever renderer state they already had. Examples: 4 shows all four. 2.5 shows
-   /// Moon2 and Moon4, hides Moon1 and leaves Moon3 alone. 2 shows Moon2 and Moon4 and leaves Moon1
-   /// and Moon3 alone. 1.5 shows Moon2 and hides Moon4. 0 hides Moon2 only.
+   /// threshold and hides it when below, then the chain moves on to the next step. Examples: 4
+   /// shows all four. 2 shows Moon2 and Moon4 and hides Moon1 and Moon3. 0 hides all four.
    /// </summary>
    void Relay_In_3()
    {
@@ -1699,13 +1696,9 @@ public class moons : uScriptLogic
       this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_3.In(logic_uScriptCon_CompareFloat_A_3, logic_uScriptCon_CompareFloat_B_3);
 
       {
-         // This is checked before this moon's own toggle, so within one pass the deeper moons are
+         // This runs before this moon's own toggle, so within one pass the deeper moons are
          // switched first and Moon2 last.
-         bool test = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_3.GreaterThan;
-         if ( true == test )
-         {
-            Relay_In_4();
-         }
+         Relay_In_4();
       }
       {
          // For an ordinary number, at or above and below are exclusive, so exactly one of
@@ -1726,8 +1719,7 @@ public class moons : uScriptLogic
    }
 
    /// <summary>
-   /// Moon4 step, threshold 2. It is reached only when the value is above 1, so its hide branch
-   /// covers values above 1 and below 2.
+   /// Moon4 step, threshold 2.
    /// </summary>
    void Relay_In_4()
    {
@@ -1735,11 +1727,7 @@ public class moons : uScriptLogic
       this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_4.In(logic_uScriptCon_CompareFloat_A_4, logic_uScriptCon_CompareFloat_B_4);
 
       {
-         bool test = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_4.GreaterThan;
-         if ( true == test )
-         {
-            Relay_In_6();
-         }
+         Relay_In_6();
       }
       {
          bool test = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_4.GreaterThanOrEqualTo;
@@ -1758,8 +1746,7 @@ public class moons : uScriptLogic
    }
 
    /// <summary>
-   /// Moon3 step, the end of the chain, so it has no GreaterThan branch. Values above 3 and below 4
-   /// hide Moon3 here. 4 and above show it.
+   /// Moon3 step, the end of the chain. Values below 4 hide Moon3 here. 4 and above show it.
    /// </summary>
    void Relay_In_5()
    {
@@ -1783,8 +1770,8 @@ public class moons : uScriptLogic
    }
 
    /// <summary>
-   /// Moon1 step, threshold 3. It is reached only when the value is above 2. Its GreaterThan branch
-   /// leads on to Relay_In_5 for Moon3, again before this moon is toggled.
+   /// Moon1 step, threshold 3. It leads on to Relay_In_5 for Moon3, again before this moon is
+   /// toggled.
    /// </summary>
    void Relay_In_6()
    {
@@ -1792,11 +1779,7 @@ public class moons : uScriptLogic
       this.logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_6.In(logic_uScriptCon_CompareFloat_A_6, logic_uScriptCon_CompareFloat_B_6);
 
       {
-         bool test = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_6.GreaterThan;
-         if ( true == test )
-         {
-            Relay_In_5();
-         }
+         Relay_In_5();
       }
       {
          bool test = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_6.GreaterThanOrEqualTo;
@@ -2026,14 +2009,14 @@ public class moons : uScriptLogic
          this.local_16_UnityEngine_GameObject_previous = this.local_16_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_16_UnityEngine_GameObject);
+      args.Add(this.local_11_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_18 = args.ToArray();
       if (this.local_11_UnityEngine_GameObject_previous != this.local_11_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_11_UnityEngine_GameObject_previous = this.local_11_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_18 = this.local_11_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_18 = this.local_16_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_18 = this.axis_1;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_18 = this.orbit_speed1;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_18.StartOrbit(this.logic_uScriptAct_OrbitGameObject_Target_18, this.logic_uScriptAct_OrbitGameObject_Orbiter_18, this.logic_uScriptAct_OrbitGameObject_Axis_18, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_18, out this.logic_uScriptAct_OrbitGameObject_OrbitState_18);
@@ -2054,14 +2037,14 @@ public class moons : uScriptLogic
          this.local_16_UnityEngine_GameObject_previous = this.local_16_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_16_UnityEngine_GameObject);
+      args.Add(this.local_11_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_18 = args.ToArray();
       if (this.local_11_UnityEngine_GameObject_previous != this.local_11_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_11_UnityEngine_GameObject_previous = this.local_11_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_18 = this.local_11_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_18 = this.local_16_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_18 = this.axis_1;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_18 = this.orbit_speed1;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_18.StopOrbit(this.logic_uScriptAct_OrbitGameObject_Target_18, this.logic_uScriptAct_OrbitGameObject_Orbiter_18, this.logic_uScriptAct_OrbitGameObject_Axis_18, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_18, out this.logic_uScriptAct_OrbitGameObject_OrbitState_18);
@@ -2087,14 +2070,14 @@ public class moons : uScriptLogic
          this.local_16_UnityEngine_GameObject_previous = this.local_16_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_16_UnityEngine_GameObject);
+      args.Add(this.local_11_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_18 = args.ToArray();
       if (this.local_11_UnityEngine_GameObject_previous != this.local_11_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_11_UnityEngine_GameObject_previous = this.local_11_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_18 = this.local_11_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_18 = this.local_16_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_18 = this.axis_1;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_18 = this.orbit_speed1;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_18.UpdateSpeed(this.logic_uScriptAct_OrbitGameObject_Target_18, this.logic_uScriptAct_OrbitGameObject_Orbiter_18, this.logic_uScriptAct_OrbitGameObject_Axis_18, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_18, out this.logic_uScriptAct_OrbitGameObject_OrbitState_18);
@@ -2116,14 +2099,14 @@ public class moons : uScriptLogic
          this.local_20_UnityEngine_GameObject_previous = this.local_20_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_20_UnityEngine_GameObject);
+      args.Add(this.local_14_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_19 = args.ToArray();
       if (this.local_14_UnityEngine_GameObject_previous != this.local_14_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_14_UnityEngine_GameObject_previous = this.local_14_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_19 = this.local_14_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_19 = this.local_20_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_19 = this.axis_2;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_19 = this.orbit_speed2;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_19.StartOrbit(this.logic_uScriptAct_OrbitGameObject_Target_19, this.logic_uScriptAct_OrbitGameObject_Orbiter_19, this.logic_uScriptAct_OrbitGameObject_Axis_19, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_19, out this.logic_uScriptAct_OrbitGameObject_OrbitState_19);
@@ -2144,14 +2127,14 @@ public class moons : uScriptLogic
          this.local_20_UnityEngine_GameObject_previous = this.local_20_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_20_UnityEngine_GameObject);
+      args.Add(this.local_14_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_19 = args.ToArray();
       if (this.local_14_UnityEngine_GameObject_previous != this.local_14_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_14_UnityEngine_GameObject_previous = this.local_14_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_19 = this.local_14_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_19 = this.local_20_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_19 = this.axis_2;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_19 = this.orbit_speed2;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_19.StopOrbit(this.logic_uScriptAct_OrbitGameObject_Target_19, this.logic_uScriptAct_OrbitGameObject_Orbiter_19, this.logic_uScriptAct_OrbitGameObject_Axis_19, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_19, out this.logic_uScriptAct_OrbitGameObject_OrbitState_19);
@@ -2175,14 +2158,14 @@ public class moons : uScriptLogic
          this.local_20_UnityEngine_GameObject_previous = this.local_20_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_20_UnityEngine_GameObject);
+      args.Add(this.local_14_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_19 = args.ToArray();
       if (this.local_14_UnityEngine_GameObject_previous != this.local_14_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_14_UnityEngine_GameObject_previous = this.local_14_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_19 = this.local_14_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_19 = this.local_20_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_19 = this.axis_2;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_19 = this.orbit_speed2;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_19.UpdateSpeed(this.logic_uScriptAct_OrbitGameObject_Target_19, this.logic_uScriptAct_OrbitGameObject_Orbiter_19, this.logic_uScriptAct_OrbitGameObject_Axis_19, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_19, out this.logic_uScriptAct_OrbitGameObject_OrbitState_19);
@@ -2203,14 +2186,14 @@ public class moons : uScriptLogic
          this.local_27_UnityEngine_GameObject_previous = this.local_27_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_27_UnityEngine_GameObject);
+      args.Add(this.local_12_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_25 = args.ToArray();
       if (this.local_12_UnityEngine_GameObject_previous != this.local_12_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_12_UnityEngine_GameObject_previous = this.local_12_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_25 = this.local_12_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_25 = this.local_27_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_25 = this.axis_3;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_25 = this.orbit_speed3;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_25.StartOrbit(this.logic_uScriptAct_OrbitGameObject_Target_25, this.logic_uScriptAct_OrbitGameObject_Orbiter_25, this.logic_uScriptAct_OrbitGameObject_Axis_25, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_25, out this.logic_uScriptAct_OrbitGameObject_OrbitState_25);
@@ -2231,14 +2214,14 @@ public class moons : uScriptLogic
          this.local_27_UnityEngine_GameObject_previous = this.local_27_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_27_UnityEngine_GameObject);
+      args.Add(this.local_12_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_25 = args.ToArray();
       if (this.local_12_UnityEngine_GameObject_previous != this.local_12_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_12_UnityEngine_GameObject_previous = this.local_12_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_25 = this.local_12_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_25 = this.local_27_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_25 = this.axis_3;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_25 = this.orbit_speed3;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_25.StopOrbit(this.logic_uScriptAct_OrbitGameObject_Target_25, this.logic_uScriptAct_OrbitGameObject_Orbiter_25, this.logic_uScriptAct_OrbitGameObject_Axis_25, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_25, out this.logic_uScriptAct_OrbitGameObject_OrbitState_25);
@@ -2262,14 +2245,14 @@ public class moons : uScriptLogic
          this.local_27_UnityEngine_GameObject_previous = this.local_27_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_27_UnityEngine_GameObject);
+      args.Add(this.local_12_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_25 = args.ToArray();
       if (this.local_12_UnityEngine_GameObject_previous != this.local_12_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_12_UnityEngine_GameObject_previous = this.local_12_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_25 = this.local_12_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_25 = this.local_27_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_25 = this.axis_3;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_25 = this.orbit_speed3;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_25.UpdateSpeed(this.logic_uScriptAct_OrbitGameObject_Target_25, this.logic_uScriptAct_OrbitGameObject_Orbiter_25, this.logic_uScriptAct_OrbitGameObject_Axis_25, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_25, out this.logic_uScriptAct_OrbitGameObject_OrbitState_25);
@@ -2290,14 +2273,14 @@ public class moons : uScriptLogic
          this.local_28_UnityEngine_GameObject_previous = this.local_28_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_28_UnityEngine_GameObject);
+      args.Add(this.local_13_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_26 = args.ToArray();
       if (this.local_13_UnityEngine_GameObject_previous != this.local_13_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_13_UnityEngine_GameObject_previous = this.local_13_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_26 = this.local_13_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_26 = this.local_28_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_26 = this.axis_4;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_26 = this.orbit_speed4;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_26.StartOrbit(this.logic_uScriptAct_OrbitGameObject_Target_26, this.logic_uScriptAct_OrbitGameObject_Orbiter_26, this.logic_uScriptAct_OrbitGameObject_Axis_26, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_26, out this.logic_uScriptAct_OrbitGameObject_OrbitState_26);
@@ -2311,14 +2294,14 @@ public class moons : uScriptLogic
          this.local_28_UnityEngine_GameObject_previous = this.local_28_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_28_UnityEngine_GameObject);
+      args.Add(this.local_13_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_26 = args.ToArray();
       if (this.local_13_UnityEngine_GameObject_previous != this.local_13_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_13_UnityEngine_GameObject_previous = this.local_13_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_26 = this.local_13_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_26 = this.local_28_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_26 = this.axis_4;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_26 = this.orbit_speed4;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_26.StopOrbit(this.logic_uScriptAct_OrbitGameObject_Target_26, this.logic_uScriptAct_OrbitGameObject_Orbiter_26, this.logic_uScriptAct_OrbitGameObject_Axis_26, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_26, out this.logic_uScriptAct_OrbitGameObject_OrbitState_26);
@@ -2336,14 +2319,14 @@ public class moons : uScriptLogic
          this.local_28_UnityEngine_GameObject_previous = this.local_28_UnityEngine_GameObject;
       }
 
-      args.Add(this.local_28_UnityEngine_GameObject);
+      args.Add(this.local_13_UnityEngine_GameObject);
 
       this.logic_uScriptAct_OrbitGameObject_Target_26 = args.ToArray();
       if (this.local_13_UnityEngine_GameObject_previous != this.local_13_UnityEngine_GameObject || false == m_RegisteredForEvents) {
          this.local_13_UnityEngine_GameObject_previous = this.local_13_UnityEngine_GameObject;
       }
 
-      this.logic_uScriptAct_OrbitGameObject_Orbiter_26 = this.local_13_UnityEngine_GameObject;
+      this.logic_uScriptAct_OrbitGameObject_Orbiter_26 = this.local_28_UnityEngine_GameObject;
       this.logic_uScriptAct_OrbitGameObject_Axis_26 = this.axis_4;
       this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_26 = this.orbit_speed4;
       this.logic_uScriptAct_OrbitGameObject_uScriptAct_OrbitGameObject_26.UpdateSpeed(this.logic_uScriptAct_OrbitGameObject_Target_26, this.logic_uScriptAct_OrbitGameObject_Orbiter_26, this.logic_uScriptAct_OrbitGameObject_Axis_26, this.logic_uScriptAct_OrbitGameObject_OrbitSpeed_26, out this.logic_uScriptAct_OrbitGameObject_OrbitState_26);
@@ -2994,8 +2977,8 @@ public class moons : uScriptLogic
    }
 
    /// <summary>
-   /// Buttons get volume times 0.1. The same result goes to all six button fields: silicon through
-   /// two fields, iron, sulfur, carbon and slider.
+   /// Buttons get volume times 0.1. The same result goes to all six button fields: silicon, gas,
+   /// iron, sulfur, carbon and slider.
    /// </summary>
    void Relay_In_100()
    {

@@ -66,7 +66,7 @@ public static class Program
       foreach (GameObject g in Scene.Objects)
       {
          Transform t = g.transform;
-         output.WriteLine("  " + g.name + (g.activeSelf ? "" : " (inactive)") + ": position " + t.position + " rotation " + t.eulerAngles + " scale " + t.localScale);
+         output.WriteLine("  " + g.name + ": position " + t.position + " rotation " + t.eulerAngles + " scale " + t.localScale);
          foreach (Component c in g.Components)
          {
             string state = Describe(c);

@@ -76,17 +76,6 @@ namespace UnityEngine
          g.destroyed = true;
          Objects.Remove(g);
       }
-
-      internal static void DestroyComponent(Component c)
-      {
-         MonoBehaviour b = c as MonoBehaviour;
-         if (b != null)
-         {
-            if (Live(b)) Send(b, "OnDisable");
-            Send(b, "OnDestroy");
-         }
-         c.destroyed = true;
-      }
    }
 
    public static class Screen
@@ -111,7 +100,6 @@ namespace UnityEngine
       public static int GetInt(string key, int defaultValue = 0) { object v; return values.TryGetValue(key, out v) && v is int ? (int)v : defaultValue; }
       public static void SetFloat(string key, float value) { values[key] = value; }
       public static void SetInt(string key, int value) { values[key] = value; }
-      public static bool HasKey(string key) { return values.ContainsKey(key); }
       public static void DeleteAll() { values.Clear(); }
    }
 

@@ -95,8 +95,6 @@ namespace UnityEngine
       public static Color white { get { return new Color(1, 1, 1, 1); } }
       public static Color red { get { return new Color(1, 0, 0, 1); } }
       public static Color green { get { return new Color(0, 1, 0, 1); } }
-      public static Color blue { get { return new Color(0, 0, 1, 1); } }
-      public static Color clear { get { return new Color(0, 0, 0, 0); } }
       public static Color Lerp(Color a, Color b, float t)
       {
          t = Mathf.Clamp01(t);
@@ -126,7 +124,6 @@ namespace UnityEngine
       public const float Deg2Rad = (float)(Math.PI / 180);
       public const float Rad2Deg = (float)(180 / Math.PI);
       public static float Round(float f) { return (float)Math.Round(f); }
-      public static int RoundToInt(float f) { return (int)Math.Round(f); }
       public static float Abs(float f) { return Math.Abs(f); }
       public static float Min(float a, float b) { return Math.Min(a, b); }
       public static float Max(float a, float b) { return Math.Max(a, b); }
@@ -141,7 +138,6 @@ namespace UnityEngine
    public static class Random
    {
       static System.Random source = new System.Random();
-      public static void InitState(int seed) { source = new System.Random(seed); }
       public static int Range(int min, int max) { return max <= min ? min : source.Next(min, max); }
       public static float Range(float min, float max) { return min + (float)source.NextDouble() * (max - min); }
    }

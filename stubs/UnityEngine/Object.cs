@@ -10,13 +10,6 @@ namespace UnityEngine
       public string name = "";
       internal bool destroyed;
 
-      public static void Destroy(Object obj)
-      {
-         if (obj is GameObject) Scene.DestroyObject((GameObject)obj);
-         else if (obj is Component) Scene.DestroyComponent((Component)obj);
-         else if (!ReferenceEquals(obj, null)) obj.destroyed = true;
-      }
-
       static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
 
       // Unity's rule: a destroyed object compares equal to null.
@@ -35,7 +28,6 @@ namespace UnityEngine
    public class GameObject : Object
    {
       internal readonly List<Component> components = new List<Component>();
-      bool active = true;
 
       public GameObject() : this("New Game Object") { }
       public GameObject(string name)
@@ -45,15 +37,7 @@ namespace UnityEngine
          Scene.Objects.Add(this);
       }
 
-      public bool activeSelf { get { return active; } }
-      public bool activeInHierarchy { get { return active && !destroyed; } }
-      public void SetActive(bool value)
-      {
-         if (active == value) return;
-         active = value;
-         foreach (MonoBehaviour b in Behaviours())
-            if (b.enabled) Scene.Send(b, value ? "OnEnable" : "OnDisable");
-      }
+      public bool activeInHierarchy { get { return !destroyed; } }
 
       public Transform transform { get { return GetComponent<Transform>(); } }
       public Renderer renderer { get { return GetComponent<Renderer>(); } }
@@ -85,7 +69,7 @@ namespace UnityEngine
          c.gameObject = this;
          components.Add(c);
          MonoBehaviour b = c as MonoBehaviour;
-         if (b != null && active)
+         if (b != null)
          {
             Scene.Send(b, "Awake");
             if (b.enabled) Scene.Send(b, "OnEnable");

@@ -5,7 +5,7 @@ public static partial class Levels
    // The planet values (game_logic) and the element panel (gui_one) of "pet_rock".
    static partial void AddGuiOne(GameObject master)
    {
-      master.AddComponent<game_logic_Component>();
+      master.AddComponent<game_logic_Component>().coefTempAtmo = 0.5f; // a planet with an atmosphere can be temperate
       gui_one_Component gui = master.AddComponent<gui_one_Component>();
       // Each rect is the screen size divided by these values: a panel at the left, x 20 to 212.
       gui.button_x = 48; gui.button_w = 5; gui.button_h = 18.75f;

@@ -18,7 +18,9 @@ public static partial class Levels
       }
       foreach (string status in new[] { "GUIStatusAtmosphere", "GUIStatusTemperature", "GUIStatusMagnetic", "GUIStatusGravity" })
          Text(status, "");
-      Sound("music", 120);
+      AudioSource music = Sound("music", 120); // plays on awake and loops, as in the scene
+      music.loop = true;
+      music.Play();
       Sound("sliderbutton", 0.5f);
    }
 }

@@ -73,7 +73,7 @@ public static partial class Levels
       menu.rock_textures = new Texture2D[] { new Texture2D { name = "rock 1" }, new Texture2D { name = "rock 2" }, new Texture2D { name = "rock 3" } };
 
       new GameObject("pet rock").AddComponent<GUITexture>();
-      new GameObject("credits").AddComponent<GUITexture>();
+      new GameObject("credits").AddComponent<GUITexture>().texture = new Texture2D { name = "credits" };
       Sound("Title music", 120);
       Sound("button click", 0.5f);
       Text("Title", "title");

@@ -506,7 +506,7 @@ public partial class planet_rotate : uScriptLogic
 
         uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_149 = new uScriptAct_SetFloat( );
         /// <summary>
-        /// Sets a safety flag to the "safe" sign, 1.
+        /// Sets the temp_safe flag to 1, the hot sign.
         /// </summary>
         float logic_uScriptAct_SetFloat_Value_149 = 1f;
         bool logic_uScriptAct_SetFloat_Out_149 = true;

@@ -413,9 +413,9 @@ public partial class planet_rotate : uScriptLogic
    private float logic_uScriptAct_SetFloat_Target_149 = (float) 0;
    private float logic_uScriptAct_SetFloat_Target_151 = (float) 0;
    private float logic_uScriptCon_CompareFloat_A_153 = (float) 0;
-   private float logic_uScriptCon_CompareFloat_B_153 = (float) 1;
+   private float logic_uScriptCon_CompareFloat_B_153 = (float) 0;
    private float logic_uScriptCon_CompareFloat_A_154 = (float) 0;
-   private float logic_uScriptCon_CompareFloat_B_154 = (float) 1;
+   private float logic_uScriptCon_CompareFloat_B_154 = (float) 0;
    private float logic_uScriptAct_SetFloat_Target_156 = (float) 0;
    private float logic_uScriptAct_SetFloat_Value_158 = (float) 0;
    private float logic_uScriptAct_SetFloat_Target_158 = (float) 0;

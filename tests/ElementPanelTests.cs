@@ -106,7 +106,7 @@ public class ElementPanelTests
       Assert.Equal(91f, logic.Magnetic);
       Assert.Equal(191f, logic.Atmosphere);
       PlayerPrefs.SetFloat("distance", 50); PlayerPrefs.SetFloat("sun_temp", 20); PlayerPrefs.SetFloat("tilt", 2); PlayerPrefs.SetFloat("orbit", 3);
-      Assert.Equal(50 + 20 + 191 + 2 + 3, logic.Temperature);
+      Assert.Equal(50 + 20 + 0.5f * 191 + 2 + 3, logic.Temperature); // the level's coefTempAtmo 0.5
       Assert.Equal(1 + 3 + 70 + 10 + 50, logic.Stress);
       PlayerPrefs.SetFloat("iron", 9);
       Assert.Equal(-1f, logic.Magnetic);

@@ -124,23 +124,40 @@ public class PlanetLayerTests
    }
 
    [Fact]
+   public void ATemperatePlanetWithAModerateAtmosphereComesToLife()
+   {
+      Game.Start("menu"); Game.Frames(3);
+      Game.Click("new game"); Game.Frames(1);
+      Game.Click("Type F"); Game.Frames(3);
+      foreach (var (element, clicks) in new[] { ("hydrogen", 10), ("oxygen", 6), ("carbon", 6), ("iron", 10), ("silicon", 18) })
+         for (int i = 0; i < clicks; i++) Game.Click(element);
+      Game.Click(44, 450); // rotate 1
+      Game.Frames(2);
+      Assert.Equal(new[] { 0f, 0f, 0f }, new[] { "temp_safe", "atmo_safe", "gravity_safe" }.Select(k => PlayerPrefs.GetFloat(k)));
+      Game.Click("hydrogen"); Game.Click("hydrogen");
+      Assert.Equal(0.5f, PlayerPrefs.GetFloat("water_max"));
+      string[] layers = { "water", "water2", "water3", "water4", "veg", "pop" };
+      Assert.Equal(new[] { 1, 1, 1, 1, 1, 1 }, Steps(3200, layers).Select(Math.Sign));
+   }
+
+   [Fact]
    public void LifeGrowsWaterThenVegAndPopWhileSafeAndDiesBackWhenTheAtmosphereFails()
    {
       string[] layers = { "water", "water2", "water3", "water4", "veg", "pop" };
       planet.water_time = 0.055f; planet.plant_time = 0.035f; // the unsafe first pass has reset the timers
-      Set(170, 400, 0);
+      Set(135, 200, 0);
       PlayerPrefs.SetFloat("water_max", 0.5f);
       Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, Steps(5, layers));
       Assert.Equal(new[] { 3, 3, 3, 3, 0, 0 }, Steps(3, layers));
       Assert.Equal(new[] { 3, 3, 3, 3, 3, 0 }, Steps(3, layers));
       Assert.Equal(new[] { 3, 3, 3, 3, 3, 3 }, Steps(3, layers));
 
-      // atmo_safe 0: all die back and water_max returns to inital_water 0.25; water4 is left out, as
+      // atmo_safe 1: all die back and water_max returns to inital_water 0.25; water4 is left out, as
       // the graph fades it only while water_max reaches max_water4 (0.35)
-      Set(170, 200, 0);
+      Set(135, 400, 0);
       Assert.Equal(new[] { -2, -2, -2, -2, -2 }, Steps(2, "water", "water2", "water3", "veg", "pop"));
       Assert.Equal(0.25f, PlayerPrefs.GetFloat("water_max"));
-      Set(170, 400, 0);
+      Set(135, 200, 0);
       PlayerPrefs.SetFloat("water_max", 0.5f);
       Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, Steps(5, layers)); // the timers start again from 0
       Assert.Equal(new[] { 1, 1, 1, 1, 0, 0 }, Steps(1, layers));
@@ -151,7 +168,7 @@ public class PlanetLayerTests
    {
       string[] layers = { "water", "veg", "pop" };
       planet.water_time = 0.005f; planet.plant_time = 0;
-      Set(170, 400, 0);
+      Set(135, 200, 0);
       PlayerPrefs.SetFloat("water_max", 0.49f);
       Game.Frames(1); // Mass 50: gravity_safe 0 (Moderate)
       Assert.Equal(new[] { 0, 2, 2 }, Steps(2, layers));

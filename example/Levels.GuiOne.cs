@@ -13,7 +13,7 @@ public static partial class Levels
       gui.button_4_y = 3.75f; gui.button_5_y = 3; gui.button_6_y = 2.5f;
       gui.slider_x = 48; gui.slider_w = 5; gui.slider_h = 30;
       gui.slider_1_y = 600f / 280f; gui.slider_2_y = 600f / 328f; gui.slider_3_y = 600f / 376f; gui.slider_4_y = 600f / 424f;
-      gui.slider_distance_y = 48;
+      gui.slider_distance_y = 30;
       gui.slider_5_x = 48; gui.slider_5_y = 600f / 472f; gui.slider_5_w = 5; gui.slider_5_h = 30;
       gui.button_quit_x = 48; gui.button_quit_y = 600f / 540f; gui.button_quit_w = 10; gui.button_quit_h = 20;
       gui.gui_skin = Skin("hydrogen", "oxygen", "carbon", "iron", "sulfur", "silicon", "quit");

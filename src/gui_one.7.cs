@@ -133,7 +133,7 @@ public partial class gui_one : uScriptLogic
 
     void Relay_In_184()
     {
-        logic_uScriptAct_DivideFloat_A_184 = local_screen_width_System_Single;
+        logic_uScriptAct_DivideFloat_A_184 = local_screen_height_System_Single;
         logic_uScriptAct_DivideFloat_B_184 = slider_distance_y;
         logic_uScriptAct_DivideFloat_uScriptAct_DivideFloat_184.In(logic_uScriptAct_DivideFloat_A_184, logic_uScriptAct_DivideFloat_B_184, out logic_uScriptAct_DivideFloat_FloatResult_184, out logic_uScriptAct_DivideFloat_IntResult_184 );
         local_182_System_Single = (float)logic_uScriptAct_DivideFloat_FloatResult_184;

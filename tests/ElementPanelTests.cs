@@ -69,6 +69,7 @@ public class ElementPanelTests
    {
       GUIControl[] bars = GUI.Drawn.FindAll(c => c.Kind == "scrollbar").ToArray();
       Assert.Equal(5, bars.Length);
+      Assert.Equal(300f, bars[0].Rect.y); // the label's 280 plus the screen's height 600 / slider_distance_y 30
       float[] at = { 0.999f, 0.5f, 0, 0.13f, 0.55f };
       for (int i = 0; i < bars.Length; i++)
          Game.Click(bars[i].Rect.x + bars[i].Rect.width * at[i], bars[i].Rect.y + 5);

@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Issue 5: the sun, the planet's size and spin, the clouds and the statistics (planet_rotate2) of "pet_rock".
+// The sun, the planet's size and spin, the clouds and the statistics (planet_rotate2) of "pet_rock".
 public class SunAndPlanetTests
 {
    readonly GameObject master;
